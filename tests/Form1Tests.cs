@@ -110,11 +110,20 @@ namespace _808_20_2020.Tests
                 form.RadioButton8.Checked = true;
                 form.RadioButton12.Checked = true;
                 DateTime before = DateTime.Now.AddSeconds(-1);
-                ClickSaveToCamera(form);
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("fi-FI");
+                try
+                {
+                    ClickSaveToCamera(form);
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
+                }
                 string[] lines = Lines(form.RichTextBox1.Text);
                 Assert.Equal(new[] { "video=720p", "photo=1.3m", "vol=0", "ev=-1" }, lines.Skip(1));
                 Assert.StartsWith("datetime=", lines[0]);
-                DateTime stamp = DateTime.ParseExact(lines[0].Substring(9), "yyyy/MM/dd-HH:mm:ss", CultureInfo.CurrentCulture);
+                DateTime stamp = DateTime.ParseExact(lines[0].Substring(9), "yyyy/MM/dd-HH:mm:ss", CultureInfo.InvariantCulture);
                 Assert.InRange(stamp, before, DateTime.Now);
 
                 form.RadioButton7.Checked = true;

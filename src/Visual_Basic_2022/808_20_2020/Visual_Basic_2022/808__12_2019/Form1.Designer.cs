@@ -1032,6 +1032,7 @@ namespace _808_20_2020
                             {
                                 double num3 = (((double) info.AvailableFreeSpace) / 1024.0) / 1024.0 / 1024.0;
                                 this.TextBox6.Text = "Free Space " + Strings.FormatNumber(num3, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " GB";
+                                this.TextBox6.BackColor = Color.Black;
                             }
                             else if (info.AvailableFreeSpace <= 0x2800000L)
                             {
@@ -1059,7 +1060,7 @@ namespace _808_20_2020
             this.RichTextBox1.Clear();
             if (this.RadioButton1.Checked)
             {
-                this.RichTextBox1.AppendText("datetime=" + Strings.Format(DateAndTime.Now, "yyyy/MM/dd-HH:mm:ss\r\n"));
+                this.RichTextBox1.AppendText("datetime=" + Strings.Format(DateAndTime.Now, "yyyy'/'MM'/'dd-HH':'mm':'ss\r\n"));
             }
             else if (this.RadioButton2.Checked)
             {
