@@ -3,14 +3,11 @@ namespace _808_20_2020
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
     using System.IO;
     using System.Runtime.CompilerServices;
-    using System.Runtime.Versioning;
-    using System.Threading;
     using System.Windows.Forms;
 
     [DesignerGenerated]
@@ -88,53 +85,13 @@ namespace _808_20_2020
         [AccessedThroughProperty("PictureBox1")]
         private PictureBox _PictureBox1;
         private int WM_DEVICECHANGE;
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
 
         public Form1()
         {
             base.FormClosing += new FormClosingEventHandler(this.Form1_FormClosing);
             base.Load += new EventHandler(this.Form1_Load);
-            __ENCAddToList(this);
             this.WM_DEVICECHANGE = 0x219;
             this.InitializeComponent();
-        }
-
-        [DebuggerNonUserCode]
-        private static void __ENCAddToList(object value)
-        {
-            List<WeakReference> obj2 = __ENCList;
-            bool lockTaken = false;
-            try
-            {
-                Monitor.Enter(obj2, ref lockTaken);
-                if (__ENCList.Count == __ENCList.Capacity)
-                {
-                    int num = 0;
-                    int num3 = __ENCList.Count - 1;
-                    for (int i = 0; i <= num3; i++)
-                    {
-                        WeakReference reference = __ENCList[i];
-                        if (reference.IsAlive)
-                        {
-                            if (i != num)
-                            {
-                                __ENCList[num] = __ENCList[i];
-                            }
-                            num++;
-                        }
-                    }
-                    __ENCList.RemoveRange(num, __ENCList.Count - num);
-                    __ENCList.Capacity = __ENCList.Count;
-                }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(obj2);
-                }
-            }
         }
 
         [DebuggerNonUserCode]
