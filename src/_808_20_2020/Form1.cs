@@ -947,10 +947,9 @@ namespace _808_20_2020
         {
             if (m.Msg == this.WM_DEVICECHANGE)
             {
-                IntPtr wParam = m.WParam;
-                if (wParam != ((IntPtr) 0x8000L))
+                if (m.WParam != (IntPtr) (int) WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEARRIVAL)
                 {
-                    if (wParam == ((IntPtr) 0x8004L))
+                    if (m.WParam == (IntPtr) (int) WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEREMOVECOMPLETE)
                     {
                         this.TabControl1.Visible = false;
                         this.TextBox1.Text = "Plug in USB, Restart Camera";
@@ -962,11 +961,8 @@ namespace _808_20_2020
                 }
                 else
                 {
-                    DriveInfo[] drives = DriveInfo.GetDrives();
-                    int index = 0;
-                    while (index < drives.Length)
+                    foreach (DriveInfo info in DriveInfo.GetDrives())
                     {
-                        DriveInfo info = drives[index];
                         if (info.IsReady & (info.DriveType == DriveType.Removable))
                         {
                             this.TextBox1.Text = info.Name + "BESTDVR.txt";
@@ -977,35 +973,33 @@ namespace _808_20_2020
                             this.Button1.BackColor = Color.LimeGreen;
                             if (info.TotalSize >= 0x40000000L)
                             {
-                                double num = (((double) info.TotalSize) / 1024.0) / 1024.0 / 1024.0;
-                                this.TextBox5.Text = "Total Size " + Strings.FormatNumber(num, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " GB";
+                                double totalGB = info.TotalSize / 1024.0 / 1024.0 / 1024.0;
+                                this.TextBox5.Text = "Total Size " + Strings.FormatNumber(totalGB, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " GB";
                             }
                             else if (info.TotalSize <= 0x3fffffffL)
                             {
-                                double num2 = (((double) info.TotalSize) / 1024.0) / 1024.0;
-                                this.TextBox5.Text = "Total Size " + Strings.FormatNumber(num2, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " MB";
+                                double totalMB = info.TotalSize / 1024.0 / 1024.0;
+                                this.TextBox5.Text = "Total Size " + Strings.FormatNumber(totalMB, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " MB";
                             }
                             if (info.AvailableFreeSpace >= 0x40000000L)
                             {
-                                double num3 = (((double) info.AvailableFreeSpace) / 1024.0) / 1024.0 / 1024.0;
-                                this.TextBox6.Text = "Free Space " + Strings.FormatNumber(num3, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " GB";
+                                double freeGB = info.AvailableFreeSpace / 1024.0 / 1024.0 / 1024.0;
+                                this.TextBox6.Text = "Free Space " + Strings.FormatNumber(freeGB, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " GB";
                                 this.TextBox6.BackColor = Color.Black;
                             }
                             else if (info.AvailableFreeSpace <= 0x2800000L)
                             {
-                                double num4 = (((double) info.AvailableFreeSpace) / 1024.0) / 1024.0;
                                 this.TextBox6.BackColor = Color.Red;
                                 this.TextBox6.Text = ">>LOW SPACE<<";
                                 this.Button1.Enabled = false;
                             }
                             else if (info.AvailableFreeSpace <= 0x3fffffffL)
                             {
-                                double num5 = (((double) info.AvailableFreeSpace) / 1024.0) / 1024.0;
-                                this.TextBox6.Text = "Free Space " + Strings.FormatNumber(num5, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " MB";
+                                double freeMB = info.AvailableFreeSpace / 1024.0 / 1024.0;
+                                this.TextBox6.Text = "Free Space " + Strings.FormatNumber(freeMB, 2, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " MB";
                                 this.TextBox6.BackColor = Color.Black;
                             }
                         }
-                        index++;
                     }
                 }
             }
