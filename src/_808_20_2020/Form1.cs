@@ -919,7 +919,6 @@ namespace _808_20_2020
             settings.RadioButton13 = this.RadioButton13.Checked;
             settings.RadioButton14 = this.RadioButton14.Checked;
             My.MySettingsProperty.Settings.RichTextBox1 = this.RichTextBox1.Text;
-            settings = null;
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -940,7 +939,6 @@ namespace _808_20_2020
             this.RadioButton13.Checked = settings.RadioButton13;
             this.RadioButton14.Checked = settings.RadioButton14;
             this.RichTextBox1.Text = My.MySettingsProperty.Settings.RichTextBox1;
-            settings = null;
         }
 
         protected override void WndProc(ref Message m)
