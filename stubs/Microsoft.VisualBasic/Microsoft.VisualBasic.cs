@@ -46,17 +46,6 @@ namespace Microsoft.VisualBasic.CompilerServices
     public sealed class DesignerGeneratedAttribute : Attribute
     {
     }
-
-    public static class ObjectFlowControl
-    {
-        public static void CheckForSyncLockOnValueType(object Expression)
-        {
-            if (Expression != null && Expression.GetType().IsValueType)
-            {
-                throw new ArgumentException("SyncLock cannot be used on a value type.");
-            }
-        }
-    }
 }
 
 namespace Microsoft.VisualBasic.ApplicationServices

@@ -27,19 +27,10 @@ namespace _808_20_2020.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object objectValue = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(objectValue);
-                    bool lockTaken = false;
-                    try {
-                        global::System.Threading.Monitor.Enter(objectValue, ref lockTaken);
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::_808_20_2020.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally {
-                        if (lockTaken) {
-                            global::System.Threading.Monitor.Exit(objectValue);
                         }
                     }
                 }
