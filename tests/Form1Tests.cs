@@ -13,9 +13,6 @@ namespace _808_20_2020.Tests
     // by delivering WM_DEVICECHANGE to Form1's own WndProc.
     public class Form1Tests
     {
-        private const int DBT_DEVICEARRIVAL = 0x8000;
-        private const int DBT_DEVICEREMOVECOMPLETE = 0x8004;
-
         [Fact]
         public void StartShowsTheWaitingMainWindow()
         {
@@ -57,7 +54,7 @@ namespace _808_20_2020.Tests
         {
             using (Form1 form = Open())
             {
-                Deliver(form, DBT_DEVICEARRIVAL);
+                Deliver(form, Form1.WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEARRIVAL);
                 Assert.Equal("Plug in USB, restart camera", form.TextBox1.Text);
                 Assert.False(form.Button1.Enabled);
                 Assert.False(form.TabControl1.Visible);
@@ -70,7 +67,7 @@ namespace _808_20_2020.Tests
             using (Form1 form = Open())
             {
                 PlugInCamera(form);
-                Deliver(form, DBT_DEVICEREMOVECOMPLETE);
+                Deliver(form, Form1.WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEREMOVECOMPLETE);
                 Assert.False(form.TabControl1.Visible);
                 Assert.Equal("Plug in USB, Restart Camera", form.TextBox1.Text);
                 Assert.Equal(Color.Crimson, form.TextBox1.BackColor);
@@ -173,9 +170,9 @@ namespace _808_20_2020.Tests
             return form;
         }
 
-        private static void Deliver(Form1 form, int wParam)
+        private static void Deliver(Form1 form, Form1.WM_DEVICECHANGE_WPPARAMS wParam)
         {
-            object[] args = { Message.Create(form.Handle, 0x219, (IntPtr) wParam, IntPtr.Zero) };
+            object[] args = { Message.Create(form.Handle, 0x219, (IntPtr) (int) wParam, IntPtr.Zero) };
             typeof(Form1).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
         }
 
